@@ -537,6 +537,9 @@ namespace Quanoza
             if (!isDisplayed)
             {
                 this.Width = 80 + this.labelAlarmMessage.Width;
+                // Mono does not re-anchor a hidden control when the bar is resized, so the top
+                // panel is fitted here, 2 px from the right edge as in the designer.
+                PanelTop.Width = this.ClientSize.Width - PanelTop.Left - 2;
                 // Below 129 px, that is, a message label under 49 px, labelQuanoZa is hidden.
                 if (this.Width < 129)
                 {
@@ -726,6 +729,9 @@ namespace Quanoza
         {
             // pictureBoxClose and pictureBoxCloseUp sit at the same spot. Hovering swaps in the
             // second one, and its MouseLeave swaps back.
+            // Mono does not re-anchor a hidden control when the bar is resized, so the spot is
+            // copied over.
+            pictureBoxCloseUp.Location = pictureBoxClose.Location;
             pictureBoxClose.Visible = false;
             pictureBoxCloseUp.Visible = true;
         }

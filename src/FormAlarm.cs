@@ -214,11 +214,9 @@ namespace Quanoza
                         if (MM.Equals(alarmDomain.Month) && dd.Equals(alarmDomain.Day))
                         {
                         }
-                        // A Month or Day that isn't numeric, or isn't a date in the current year
-                        // (such as 2/29 outside a leap year), throws here. Nothing in Load catches
-                        // it.
-                        DateTime dt = new DateTime(Convert.ToInt32(yyyy), Convert.ToInt32(alarmDomain.Month), Convert.ToInt32(alarmDomain.Day));
-                        labelDate.Text = alarmDomain.Month + "/" + alarmDomain.Day + " " + DateTimeUtil.GetDayLang(this.language, DateTimeUtil.GetDay(dt));
+                        // A date the current year lacks, such as 2/29 outside a leap year, is
+                        // shown without a day of the week.
+                        labelDate.Text = alarmDomain.Month + "/" + alarmDomain.Day + " " + DateTimeUtil.GetDayLang(this.language, DateTimeUtil.GetDay(yyyy, alarmDomain.Month, alarmDomain.Day));
                     }
                 }
                 else if (alarmDomain.RepeatWeekly)
@@ -373,10 +371,8 @@ namespace Quanoza
                             {
                                 isMatched = true;
                             }
-                            // If this throws, the catch below logs it and the tick ends before the
-                            // time check, so the alarm cannot fire while that date is invalid.
-                            DateTime dt = new DateTime(Convert.ToInt32(yyyy), Convert.ToInt32(alarmDomain.Month), Convert.ToInt32(alarmDomain.Day));
-                            labelDate.Text = alarmDomain.Month + "/" + alarmDomain.Day + " " + DateTimeUtil.GetDayLang(this.language, DateTimeUtil.GetDay(dt));
+                            // A date the current year lacks is shown without a day of the week.
+                            labelDate.Text = alarmDomain.Month + "/" + alarmDomain.Day + " " + DateTimeUtil.GetDayLang(this.language, DateTimeUtil.GetDay(yyyy, alarmDomain.Month, alarmDomain.Day));
                         }
                     }
                     else if (alarmDomain.RepeatWeekly)

@@ -208,8 +208,8 @@ namespace Quanoza
                 }
             }
 
-            // The day list follows the length of the current month, e.g. 29 entries in a leap-year
-            // February, whichever month is picked.
+            // The day list starts at the length of the current month.
+            // comboBoxMonth_SelectedIndexChanged fits it to the month that is picked.
             var days = DateTime.DaysInMonth(Convert.ToInt32(DateTimeUtil.GetNow("yyyy")), Convert.ToInt32(DateTimeUtil.GetNow("MM")));
             for (var day = 1; day <= days; day++)
             {
@@ -897,6 +897,23 @@ namespace Quanoza
             }
         }
 
+        /// <summary>
+        /// The day list of comboBoxDay, or of comboBoxDayEn, follows the month picked beside it.
+        /// February keeps the 29th, the length of a leap year's (2000's), so that a yearly alarm can
+        /// fall on it. A day the month lacks moves the choice to the month's last day.
+        /// </summary>
+        private void comboBoxMonth_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            var comboBoxMonthPicked = (ComboBox) sender;
+            var comboBoxDayOfMonth = sender == comboBoxMonth ? comboBoxDay : comboBoxDayEn;
+            // SetEnglish picks the En month before it copies the day list over, already fitted.
+            if (comboBoxMonthPicked.SelectedIndex < 0 || comboBoxDayOfMonth.Items.Count == 0) return;
+            var days = DateTime.DaysInMonth(2000, comboBoxMonthPicked.SelectedIndex + 1);
+            while (comboBoxDayOfMonth.Items.Count > days) comboBoxDayOfMonth.Items.RemoveAt(comboBoxDayOfMonth.Items.Count - 1);
+            while (comboBoxDayOfMonth.Items.Count < days) comboBoxDayOfMonth.Items.Add(comboBoxDayOfMonth.Items.Count + 1);
+            if (comboBoxDayOfMonth.SelectedIndex < 0) comboBoxDayOfMonth.SelectedIndex = days - 1;
+        }
+
         private void buttonTest_Click(object sender, EventArgs e)
         {
             PlaySoundAsync();
@@ -1257,6 +1274,7 @@ namespace Quanoza
             this.comboBoxMonth.Name = "comboBoxMonth";
             this.comboBoxMonth.Size = new System.Drawing.Size(37, 20);
             this.comboBoxMonth.TabIndex = 42;
+            this.comboBoxMonth.SelectedIndexChanged += new System.EventHandler(this.comboBoxMonth_SelectedIndexChanged);
             // 
             // label2
             // 
@@ -1568,6 +1586,7 @@ namespace Quanoza
             this.comboBoxMonthEn.Name = "comboBoxMonthEn";
             this.comboBoxMonthEn.Size = new System.Drawing.Size(37, 20);
             this.comboBoxMonthEn.TabIndex = 42;
+            this.comboBoxMonthEn.SelectedIndexChanged += new System.EventHandler(this.comboBoxMonth_SelectedIndexChanged);
             // 
             // label7
             // 

@@ -64,6 +64,38 @@ namespace Quanoza.Tests
         }
 
         [Fact]
+        public void YearlyAlarmOnALeapDayStillLoadsTheBar()
+        {
+            FormAlarmSettings.SaveAlarm(ALARM_FILE, new AlarmDomain { Hour = "09", Minute = "00", AlarmMessage = "Leap", RepeatMonthly = true, Month = "02", Day = "29", Enable = true });
+
+            FormAlarm formAlarm = StartNote();
+
+            // Outside a leap year, 02/29 has no day of the week to show.
+            Assert.StartsWith("02/29 ", Field<Label>(formAlarm, "labelDate").Text);
+        }
+
+        [Fact]
+        public void DayListFollowsTheChosenMonth()
+        {
+            StartNote();
+            var settings = new FormAlarmSettings { ParentForm = note, FileName = ALARM_FILE };
+            settings.Show();
+            ComboBox month = Field<ComboBox>(settings, "comboBoxMonthEn");
+            ComboBox day = Field<ComboBox>(settings, "comboBoxDayEn");
+            Field<RadioButton>(settings, "radioButtonRepeatMonthlyEn").Checked = true;
+
+            month.SelectedIndex = 1;
+            Assert.Equal(29, day.Items.Count);
+            month.SelectedIndex = 0;
+            day.SelectedIndex = 30;
+            Field<Button>(settings, "buttonOk").PerformClick();
+
+            AlarmDomain saved = FormAlarmSettings.ReadAlarm(ALARM_FILE);
+            Assert.Equal("01", saved.Month);
+            Assert.Equal("31", saved.Day);
+        }
+
+        [Fact]
         public void OkSavesTheEnglishControlsAndTheBarTakesTheAlarm()
         {
             FormAlarm formAlarm = StartNote();

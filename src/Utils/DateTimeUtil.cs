@@ -26,6 +26,20 @@ namespace Quanoza.Utils
         }
 
         /// <summary>
+        /// "Mon" to "Sun" for that month and day in that year, or "" when the year has no such date,
+        /// such as 02/29 outside a leap year.
+        /// </summary>
+        public static string GetDay(string year, string month, string day)
+        {
+            DateTime date;
+            if (DateTime.TryParseExact(year + "/" + month + "/" + day, "yyyy/M/d", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+            {
+                return GetDay(date);
+            }
+            return "";
+        }
+
+        /// <summary>
         /// The day in the language numbered as in FormAlarmSettings_Load: 1 Korean, 2 Japanese,
         /// any other English. An empty day gives "".
         /// </summary>

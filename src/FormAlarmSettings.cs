@@ -468,10 +468,12 @@ namespace Quanoza
         public static void SaveAlarm(string fileName, AlarmDomain obj)
         {
             var sb = new StringBuilder();
+            // The two free texts are percent-encoded, so a ';' or '=' in them stays inside the
+            // value for ReadAlarm.
             sb.Append("Hour=" + obj.Hour + ";");
             sb.Append("Minute=" + obj.Minute + ";");
             sb.Append("Meridiem=" + obj.Meridiem + ";");
-            sb.Append("AlarmMessage=" + obj.AlarmMessage + ";");
+            sb.Append("AlarmMessage=" + Uri.EscapeDataString(obj.AlarmMessage ?? "") + ";");
             sb.Append("RepeatMonthly=" + obj.RepeatMonthly.ToString() + ";");
             sb.Append("Month=" + obj.Month + ";");
             sb.Append("Day=" + obj.Day + ";");
@@ -486,7 +488,7 @@ namespace Quanoza
             sb.Append("Sun=" + obj.Sun.ToString() + ";");
             sb.Append("RepeatDaily=" + obj.RepeatDaily.ToString() + ";");
             sb.Append("OneTime=" + obj.OneTime.ToString() + ";");
-            sb.Append("SoundFilePath=" + obj.SoundFilePath + ";");
+            sb.Append("SoundFilePath=" + Uri.EscapeDataString(obj.SoundFilePath ?? "") + ";");
             sb.Append("Play=" + obj.Play.ToString() + ";");
             sb.Append("OnTop=" + obj.OnTop.ToString() + ";");
             sb.Append("Enable=" + obj.Enable.ToString());
@@ -536,7 +538,7 @@ namespace Quanoza
 
                         if (data.Equals("AlarmMessage"))
                         {
-                            returnValue.AlarmMessage = value;
+                            returnValue.AlarmMessage = Uri.UnescapeDataString(value);
                         }
 
                         if (data.Equals("RepeatMonthly"))
@@ -697,7 +699,7 @@ namespace Quanoza
 
                         if (data.Equals("SoundFilePath"))
                         {
-                            returnValue.SoundFilePath = value;
+                            returnValue.SoundFilePath = Uri.UnescapeDataString(value);
                         }
 
                         if (data.Equals("Play"))

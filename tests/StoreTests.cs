@@ -28,11 +28,11 @@ namespace Quanoza.Tests
         {
             var saved = new AlarmDomain
             {
-                Hour = "07", Minute = "05", Meridiem = 1, AlarmMessage = "회의 준비 会議",
+                Hour = "07", Minute = "05", Meridiem = 1, AlarmMessage = "회의; 준비=会議",
                 RepeatMonthly = true, Month = "03", Day = "09", RepeatEveryMonth = false,
                 RepeatWeekly = false, Mon = true, Tue = false, Wed = true, Thu = false,
                 Fri = true, Sat = false, Sun = true, RepeatDaily = false, OneTime = true,
-                SoundFilePath = "/tmp/sound.wav", Play = false, OnTop = true, Enable = true
+                SoundFilePath = "/tmp/a=b;sound.wav", Play = false, OnTop = true, Enable = true
             };
 
             FormAlarmSettings.SaveAlarm("Round.alarm", saved);

@@ -454,7 +454,7 @@ namespace Quanoza
                             // The flag is cleared right after the first display so that the
                             // flicker step which displays again also re-runs the edge check. That
                             // second run moves nothing: a note already pushed to exactly
-                            // DEFAULT_GAP gives 20 - 20 + 20 = 20.
+                            // DEFAULT_GAP is put at DEFAULT_GAP again.
                             isDisplayed = false;
                             if (alarmDomain.OneTime)
                             {
@@ -558,9 +558,9 @@ namespace Quanoza
                 {
                     this.Left = baseXPositionValue;
                     // This puts the note exactly DEFAULT_GAP in from the screen edge whatever its
-                    // offset was. For example, a note 7 px from the left edge moves to 7 - 7 + 20
-                    // = 20, which leaves room for the bar at the edge.
-                    this.parentForm.Left = this.parentForm.Left - Math.Abs(baseXPositionValue - this.parentForm.Left) + DEFAULT_GAP;
+                    // offset was. For example, a note 7 px inside or past the left edge moves to
+                    // 20, which leaves room for the bar at the edge.
+                    this.parentForm.Left = baseXPositionValue + DEFAULT_GAP;
                 }
 
                 if (Math.Abs(baseYPositionValue - this.parentForm.Top) == 0)
@@ -571,7 +571,7 @@ namespace Quanoza
                 else if (Math.Abs(baseYPositionValue - this.parentForm.Top) <= DEFAULT_GAP)
                 {
                     this.Top = baseYPositionValue;
-                    this.parentForm.Top = this.parentForm.Top - Math.Abs(baseYPositionValue - this.parentForm.Top) + DEFAULT_GAP;
+                    this.parentForm.Top = baseYPositionValue + DEFAULT_GAP;
                 }
                 // This is set after the Left and Top assignments above because each of them raises
                 // LocationChanged, which clears isDisplayed. If it were set earlier, the move

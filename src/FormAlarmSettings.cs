@@ -324,7 +324,8 @@ namespace Quanoza
             comboBoxMonth.Text = DateTimeUtil.GetNow("MM");
             comboBoxDay.Text = DateTimeUtil.GetNow("dd");
 
-            // A null result means the note has no saved alarm, so the current-time defaults stay.
+            // A null result means the note has no saved alarm, or none that can be read, so the
+            // current-time defaults stay.
             var domain = ReadAlarm(fileName);
             if (domain != null)
             {
@@ -499,8 +500,8 @@ namespace Quanoza
         }
 
         /// <summary>
-        /// Returns null when the file yields no lines. Only the first line is parsed. Keys may come
-        /// in any order, and unknown keys are skipped.
+        /// Returns null when the file yields no lines or its line can't be parsed. Only the first line
+        /// is parsed. Keys may come in any order, and unknown keys are skipped.
         /// </summary>
         public static AlarmDomain ReadAlarm(string fileName)
         {
@@ -741,6 +742,7 @@ namespace Quanoza
                 catch (Exception e)
                 {
                     LogUtil.Log(NoteConstants.DATA_PATH, "error", fileName, e);
+                    returnValue = null;
                 }
             }
             else
@@ -927,13 +929,16 @@ namespace Quanoza
         /// </summary>
         private async void PlaySoundAsync()
         {
-            var task = Task.Run(() => PlaySound());
+            // The path is read here on the UI thread, since the pool thread may not touch the text
+            // box.
+            var soundFilePath = textBoxSoundFilePath.Text;
+            var task = Task.Run(() => PlaySound(soundFilePath));
             await task;
         }
 
-        private void PlaySound() {
+        private void PlaySound(string soundFilePath) {
             try {
-                simpleSound.SoundLocation = textBoxSoundFilePath.Text;
+                simpleSound.SoundLocation = soundFilePath;
                 simpleSound.Play();
             } catch {
             }

@@ -100,7 +100,7 @@ namespace Quanoza.Tests
         public void SaveStartsOrStopsTheCloudSyncByMode()
         {
             ConfigInfo config = ConfigInfo.GetInstance();
-            DropboxHepler sync = DropboxHepler.GetInstance();
+            DropboxHelper sync = DropboxHelper.GetInstance();
 
             config.SyncMode = NoteConstants.SYNC_MODE_SYNC_EVERY_10_MINUTES;
             config.Save(false);

@@ -70,10 +70,10 @@ namespace Quanoza.Utils
 
         /// <summary>
         /// Writes every setting as one line of key=value pairs joined by ';', e.g.
-        /// "noteWidth=300;fontSize=12;...;syncMode=1". When isBaskup is true, only the file is
+        /// "noteWidth=300;fontSize=12;...;syncMode=1". When isBackup is true, only the file is
         /// written and cloud sync is left untouched.
         /// </summary>
-        public void Save(bool isBaskup)
+        public void Save(bool isBackup)
         {
             StringBuilder data = new StringBuilder();
             data.Append("noteWidth=" + noteWidth + ";");
@@ -104,20 +104,20 @@ namespace Quanoza.Utils
             FileUtil.Write(NoteConstants.DATA_PATH, "QuanoZa", lines);
 
 
-            if (!isBaskup)
+            if (!isBackup)
             {
                 if (SyncMode == NoteConstants.SYNC_MODE_MANUAL)
                 {
                     // Manual mode only stops the background sync and never starts it again.
-                    DropboxHepler.GetInstance().SyncStop();
+                    DropboxHelper.GetInstance().SyncStop();
 
                 }
                 else
                 {
                     // Stop comes before start so the running sync is restarted under the mode just
                     // saved instead of a second one being started.
-                    DropboxHepler.GetInstance().SyncStop();
-                    DropboxHepler.GetInstance().SyncStart();
+                    DropboxHelper.GetInstance().SyncStop();
+                    DropboxHelper.GetInstance().SyncStart();
                 }
             }
         }

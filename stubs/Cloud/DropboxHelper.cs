@@ -2,18 +2,18 @@
 // machines can't reach, so this only records whether the background sync runs.
 namespace Quanoza.Cloud
 {
-    class DropboxHepler
+    class DropboxHelper
     {
-        private static DropboxHepler _instance = null;
+        private static DropboxHelper _instance = null;
 
         /// <summary>Whether the background sync runs.</summary>
         public bool IsSyncRunning { get; private set; }
 
-        public static DropboxHepler GetInstance()
+        public static DropboxHelper GetInstance()
         {
             if (_instance == null)
             {
-                _instance = new DropboxHepler();
+                _instance = new DropboxHelper();
             }
             return _instance;
         }

@@ -338,7 +338,7 @@ namespace Quanoza
             // again.
             try
             {
-                string HH = DateTimeUtil.GetNow("hh");
+                string hh = DateTimeUtil.GetNow("hh");
                 string mm = DateTimeUtil.GetNow("mm");
                 string tt = DateTimeUtil.GetNow("tt");
                 int meridiem = 0;
@@ -438,16 +438,16 @@ namespace Quanoza
                         // Hour and Minute are compared as strings, so they must be stored in
                         // exactly the form GetNow returns for "hh" and "mm". Meridiem is 0 for AM
                         // and 1 for PM.
-                        if (alarmDomain.Hour.Equals(HH) && alarmDomain.Minute.Equals(mm) && alarmDomain.Meridiem == meridiem)
+                        if (alarmDomain.Hour.Equals(hh) && alarmDomain.Minute.Equals(mm) && alarmDomain.Meridiem == meridiem)
                         {
                             isMatched = false;
 
                             // The note's distance from the edges of the screen holding this bar is
                             // saved now, before DisplayAlarmWindow moves the note. The close
                             // handler uses it to decide whether to move the note back.
-                            Screen kr = Screen.FromControl(this);
-                            baseYPositionValue = kr.Bounds.Top;
-                            baseXPositionValue = kr.Bounds.Left;
+                            Screen currentScreen = Screen.FromControl(this);
+                            baseYPositionValue = currentScreen.Bounds.Top;
+                            baseXPositionValue = currentScreen.Bounds.Left;
                             parentFormTopValue = Math.Abs(baseYPositionValue - this.parentForm.Top);
                             parentFormLeftValue = Math.Abs(baseXPositionValue - this.parentForm.Left);
                             DisplayAlarmWindow();

@@ -595,11 +595,11 @@ namespace Quanoza
         }
 
         /// <summary>
-        /// Popups the notifications flicker.
+        /// Handles the Tick event of the timerPopupNotificationsFlicker control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
-        private void popupNotificationsFlicker(object sender, EventArgs e)
+        private void timerPopupNotificationsFlicker_Tick(object sender, EventArgs e)
         {
             PopupNotificationsFlicker();
         }
@@ -1195,7 +1195,7 @@ namespace Quanoza
             // timerPopupNotificationsFlicker
             // 
             this.timerPopupNotificationsFlicker.Interval = 1000;
-            this.timerPopupNotificationsFlicker.Tick += new System.EventHandler(this.popupNotificationsFlicker);
+            this.timerPopupNotificationsFlicker.Tick += new System.EventHandler(this.timerPopupNotificationsFlicker_Tick);
             // 
             // FormAlarm
             // 

@@ -771,7 +771,7 @@ namespace Quanoza
         /// Cancel only hides the form and saves nothing. Edits stay in the controls until
         /// FormAlarmSettingsRead runs again.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
             Hide();
         }
@@ -1319,7 +1319,7 @@ namespace Quanoza
             this.buttonCancel.TabIndex = 49;
             this.buttonCancel.Text = "취소";
             this.buttonCancel.UseVisualStyleBackColor = true;
-            this.buttonCancel.Click += new System.EventHandler(this.button2_Click);
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
             // 
             // panelBottom
             // 

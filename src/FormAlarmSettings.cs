@@ -63,7 +63,7 @@ namespace Quanoza
 
         private GroupBox groupBoxRecurrencePatternEN;
         private GroupBox groupBoxSound;
-        private GroupBox groupBoxTimeAndMessage;
+        private GroupBox groupBoxTimeAndMessageEn;
         private GroupBox groupBoxTimeAndMsg;
         private FormNote parentForm;
         private Label label1;
@@ -786,11 +786,11 @@ namespace Quanoza
             MessageAlarmOptions = "You can choose one from \"monthly\" or \"weekly\" or \"daily\".";
             MessageAlarmWeeklyOptions = "You can choose more than one from the day of the week.";
             Text = "Alarm Settings";
-            groupBoxTimeAndMessage.Visible = true;
+            groupBoxTimeAndMessageEn.Visible = true;
             // The English groups are wider (392 against 360) and sit earlier in the Controls
             // z-order than the Korean groups. Moving them to the same tops, 11 and 106, covers the
             // Korean groups, which stay visible underneath.
-            groupBoxTimeAndMessage.Top = 11;
+            groupBoxTimeAndMessageEn.Top = 11;
             groupBoxRecurrencePatternEN.Visible = true;
             groupBoxRecurrencePatternEN.Top = 106;
             // The item lists are copied, not rebuilt, so both combo boxes hold the same padded
@@ -976,7 +976,7 @@ namespace Quanoza
             this.checkBoxEnable = new System.Windows.Forms.CheckBox();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.panelBottom = new System.Windows.Forms.Panel();
-            this.groupBoxTimeAndMessage = new System.Windows.Forms.GroupBox();
+            this.groupBoxTimeAndMessageEn = new System.Windows.Forms.GroupBox();
             this.textBoxAlarmMessageEn = new System.Windows.Forms.TextBox();
             this.comboBoxMeridiemEn = new System.Windows.Forms.ComboBox();
             this.comboBoxMinuteEn = new System.Windows.Forms.ComboBox();
@@ -1014,7 +1014,7 @@ namespace Quanoza
             this.groupBoxTimeAndMsg.SuspendLayout();
             this.groupBoxRecurrencePattern.SuspendLayout();
             this.panelBottom.SuspendLayout();
-            this.groupBoxTimeAndMessage.SuspendLayout();
+            this.groupBoxTimeAndMessageEn.SuspendLayout();
             this.groupBoxRecurrencePatternEN.SuspendLayout();
             this.groupBoxSound.SuspendLayout();
             this.SuspendLayout();
@@ -1330,23 +1330,23 @@ namespace Quanoza
             this.panelBottom.Size = new System.Drawing.Size(150, 23);
             this.panelBottom.TabIndex = 50;
             // 
-            // groupBoxTimeAndMessage
+            // groupBoxTimeAndMessageEn
             // 
-            this.groupBoxTimeAndMessage.Controls.Add(this.textBoxAlarmMessageEn);
-            this.groupBoxTimeAndMessage.Controls.Add(this.comboBoxMeridiemEn);
-            this.groupBoxTimeAndMessage.Controls.Add(this.comboBoxMinuteEn);
-            this.groupBoxTimeAndMessage.Controls.Add(this.comboBoxHourEn);
-            this.groupBoxTimeAndMessage.Controls.Add(this.label1);
-            this.groupBoxTimeAndMessage.Controls.Add(this.label4);
-            this.groupBoxTimeAndMessage.Controls.Add(this.label5);
-            this.groupBoxTimeAndMessage.Controls.Add(this.label6);
-            this.groupBoxTimeAndMessage.Location = new System.Drawing.Point(9, 453);
-            this.groupBoxTimeAndMessage.Name = "groupBoxTimeAndMessage";
-            this.groupBoxTimeAndMessage.Size = new System.Drawing.Size(392, 82);
-            this.groupBoxTimeAndMessage.TabIndex = 51;
-            this.groupBoxTimeAndMessage.TabStop = false;
-            this.groupBoxTimeAndMessage.Text = "Alarm Time";
-            this.groupBoxTimeAndMessage.Visible = false;
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.textBoxAlarmMessageEn);
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.comboBoxMeridiemEn);
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.comboBoxMinuteEn);
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.comboBoxHourEn);
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.label1);
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.label4);
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.label5);
+            this.groupBoxTimeAndMessageEn.Controls.Add(this.label6);
+            this.groupBoxTimeAndMessageEn.Location = new System.Drawing.Point(9, 453);
+            this.groupBoxTimeAndMessageEn.Name = "groupBoxTimeAndMessageEn";
+            this.groupBoxTimeAndMessageEn.Size = new System.Drawing.Size(392, 82);
+            this.groupBoxTimeAndMessageEn.TabIndex = 51;
+            this.groupBoxTimeAndMessageEn.TabStop = false;
+            this.groupBoxTimeAndMessageEn.Text = "Alarm Time";
+            this.groupBoxTimeAndMessageEn.Visible = false;
             // 
             // textBoxAlarmMessageEn
             // 
@@ -1698,7 +1698,7 @@ namespace Quanoza
             this.ClientSize = new System.Drawing.Size(424, 692);
             this.Controls.Add(this.groupBoxSound);
             this.Controls.Add(this.checkBoxOnTop);
-            this.Controls.Add(this.groupBoxTimeAndMessage);
+            this.Controls.Add(this.groupBoxTimeAndMessageEn);
             this.Controls.Add(this.groupBoxRecurrencePatternEN);
             this.Controls.Add(this.panelBottom);
             this.Controls.Add(this.buttonCancel);
@@ -1718,8 +1718,8 @@ namespace Quanoza
             this.groupBoxRecurrencePattern.PerformLayout();
             this.panelBottom.ResumeLayout(false);
             this.panelBottom.PerformLayout();
-            this.groupBoxTimeAndMessage.ResumeLayout(false);
-            this.groupBoxTimeAndMessage.PerformLayout();
+            this.groupBoxTimeAndMessageEn.ResumeLayout(false);
+            this.groupBoxTimeAndMessageEn.PerformLayout();
             this.groupBoxRecurrencePatternEN.ResumeLayout(false);
             this.groupBoxRecurrencePatternEN.PerformLayout();
             this.groupBoxSound.ResumeLayout(false);

@@ -165,19 +165,12 @@ namespace Quanoza
             // its visibility.
             HideAlarmWindow();
 
-            string HH = DateTimeUtil.GetNow("hh");
-            string mm = DateTimeUtil.GetNow("mm");
-            string tt = DateTimeUtil.GetNow("tt");
-            int meridiem = 0;
-            // Any designator other than "AM" counts as PM.
-            if (tt.Equals("AM")) { meridiem = 0; } else { meridiem = 1; }
             string yyyy = DateTimeUtil.GetNow("yyyy");
             string MM = DateTimeUtil.GetNow("MM");
             string dd = DateTimeUtil.GetNow("dd");
             string Day = DateTimeUtil.GetDay(DateTime.Now);
             ConfigInfo configInfo = ConfigInfo.GetInstance();
-            bool isConfig = configInfo.IsExist;
-            if (isConfig)
+            if (configInfo.IsExist)
             {
                 this.language = configInfo.Language;
             }
@@ -505,8 +498,7 @@ namespace Quanoza
         {
             // The sound is started on a pool thread so that loading the file does not hold up the
             // UI thread, which also runs the flicker timer.
-            Task task = Task.Run(delegate { this.PlaySound(); });
-            await task;
+            await Task.Run(delegate { this.PlaySound(); });
         }
 
         /// <summary>

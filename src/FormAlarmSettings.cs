@@ -162,8 +162,6 @@ namespace Quanoza
             Height = 486;
             Width = 394;
             
-            var formAlarm = parentForm.GetFormAlarm();
-
             panelBottom.BackColor = parentForm.BackColor;
 
             for (var hour = 1; hour <= 12; hour++)
@@ -229,13 +227,11 @@ namespace Quanoza
             FormAlarmSettingsRead();
 
             var config = ConfigInfo.GetInstance();
-            var isExist = config.IsExist;
-            if (isExist)
+            if (config.IsExist)
             {
-                var language = config.Language;
                 // 1 is Korean, the designer's text, so nothing changes. 0 and any unknown value
                 // give English, and 2 gives Japanese.
-                switch (language)
+                switch (config.Language)
                 {
                     case 1:
                         break;
@@ -301,8 +297,6 @@ namespace Quanoza
         /// </summary>
         public void FormAlarmSettingsRead()
         {
-            var formAlarm = parentForm.GetFormAlarm();
-
             panelBottom.BackColor = parentForm.BackColor;
 
             // The controls start at the current time and date, and a saved alarm overwrites them.
@@ -360,9 +354,7 @@ namespace Quanoza
             // program folder.
             if (string.IsNullOrEmpty(textBoxSoundFilePath.Text))
             {
-                string dir = NoteConstants.PROGRAM_PATH;
-                string fileName = "beep.wav";
-                textBoxSoundFilePath.Text = dir + "\\" + fileName;
+                textBoxSoundFilePath.Text = NoteConstants.PROGRAM_PATH + "\\beep.wav";
             }
         }
 
@@ -896,8 +888,7 @@ namespace Quanoza
             openFileDialog.ReadOnlyChecked = true;
             openFileDialog.ShowReadOnly = true;
             if(openFileDialog.ShowDialog() == DialogResult.OK) {
-                String path = openFileDialog.FileName;
-                textBoxSoundFilePath.Text = path;
+                textBoxSoundFilePath.Text = openFileDialog.FileName;
             }
         }
 
@@ -932,8 +923,7 @@ namespace Quanoza
             // The path is read here on the UI thread, since the pool thread may not touch the text
             // box.
             var soundFilePath = textBoxSoundFilePath.Text;
-            var task = Task.Run(() => PlaySound(soundFilePath));
-            await task;
+            await Task.Run(() => PlaySound(soundFilePath));
         }
 
         private void PlaySound(string soundFilePath) {

@@ -492,7 +492,7 @@ namespace Quanoza
         }
 
         /// <summary>
-        /// Alarms the sound asynchronous.
+        /// Plays the sound asynchronously.
         /// </summary>
         private async void PlaySoundAsync()
         {
@@ -502,7 +502,7 @@ namespace Quanoza
         }
 
         /// <summary>
-        /// Alarms the sound.
+        /// Plays the sound.
         /// </summary>
         private void PlaySound()
         {
